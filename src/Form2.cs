@@ -71,16 +71,16 @@ namespace SCS
       //ファイルに保存
       else if (state == "Save")
       {
-        // The file name is the time to the second, for example 20240102030405.jpg. Two saves
-        // within the same second give the same path.
-        string nowData = DateTime.Now.ToString("yyyyMMddHHmmss");
+        // The file name is the time to the millisecond, for example 20240102030405678.jpg, so saves
+        // a millisecond or more apart each get their own file.
+        string nowData = DateTime.Now.ToString("yyyyMMddHHmmssfff");
         //フォルダが存在しなかったら作る
         if (Directory.Exists("スクリーンショット") == false)
         {
           Directory.CreateDirectory("スクリーンショット");
         }
         //保存先のパスを作る
-        string argSaveFilePath = "スクリーンショット\\" + nowData + ".jpg";
+        string argSaveFilePath = Path.Combine("スクリーンショット", nowData + ".jpg");
         //画像を保存する
         myBitmap.Save(argSaveFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
       }
