@@ -101,9 +101,9 @@ namespace SCS
         //ダイアログを表示する
         if (sfd.ShowDialog() == DialogResult.OK)
         {
-          // The comparison is case-sensitive, so a name ending in ".JPG" or any other extension
-          // matches no branch and nothing is saved.
-          string exten = Path.GetExtension(sfd.FileName);
+          // The extension is compared in lower case, so ".JPG" saves as ".jpg" does; any other
+          // extension matches no branch and nothing is saved.
+          string exten = Path.GetExtension(sfd.FileName).ToLowerInvariant();
           //jpgで保存する
           if (exten == ".jpg")
           {
