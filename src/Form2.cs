@@ -55,80 +55,85 @@ namespace SCS
 
       //保存する為の画像を作る
       var myBitmap = new Bitmap(TransparencyBox.Width, TransparencyBox.Height);
-      // Opacity is set to 0 just above, so the frame is hidden before the copy. Removing that step
-      // would put the gold frame and the size labels into the image.
-      var myGraphics = Graphics.FromImage(myBitmap);
-      var sorcePoint = new Point(0, 0);
-      // The source origin is the box's top-left corner in screen coordinates, so only the area
-      // inside the frame is copied. The bitmap is the same size as the box.
-      myGraphics.CopyFromScreen(
-        new Point(TransparencyBox.PointToScreen(sorcePoint).X, TransparencyBox.PointToScreen(sorcePoint).Y), new Point(0, 0), myBitmap.Size);
-      //クリップボードに保存
-      if (state == "Clipboard")
+      try
       {
-        Clipboard.SetImage(myBitmap);
-      }
-      //ファイルに保存
-      else if (state == "Save")
-      {
-        // The file name is the time to the millisecond, for example 20240102030405678.jpg, so saves
-        // a millisecond or more apart each get their own file.
-        string nowData = DateTime.Now.ToString("yyyyMMddHHmmssfff");
-        //フォルダが存在しなかったら作る
-        if (Directory.Exists("スクリーンショット") == false)
+        // Opacity is set to 0 just above, so the frame is hidden before the copy. Removing that step
+        // would put the gold frame and the size labels into the image.
+        var myGraphics = Graphics.FromImage(myBitmap);
+        var sorcePoint = new Point(0, 0);
+        // The source origin is the box's top-left corner in screen coordinates, so only the area
+        // inside the frame is copied. The bitmap is the same size as the box.
+        myGraphics.CopyFromScreen(
+          new Point(TransparencyBox.PointToScreen(sorcePoint).X, TransparencyBox.PointToScreen(sorcePoint).Y), new Point(0, 0), myBitmap.Size);
+        //クリップボードに保存
+        if (state == "Clipboard")
         {
-          Directory.CreateDirectory("スクリーンショット");
+          Clipboard.SetImage(myBitmap);
         }
-        //保存先のパスを作る
-        string argSaveFilePath = Path.Combine("スクリーンショット", nowData + ".jpg");
-        //画像を保存する
-        myBitmap.Save(argSaveFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
-      }
-      else if (state == "SaveName")
-      {
-        //名前をつけて保存ダイアログのインスタンスを生成
-        SaveFileDialog sfd = new SaveFileDialog();
-
-        //はじめのファイル名を指定しておく
-        sfd.FileName = "新しいファイル.jpg";
-        //はじめに表示されるフォルダを指定する
-        sfd.InitialDirectory = @"C:\";
-        //[ファイルの種類]ボックスに表示する選択肢を指定する
-        sfd.Filter = "JPGファイル(*.jpg;)|*.jpg; | GIFファイル(*.gif;)|*.gif; | BMPファイル(*.bmp;)|*.bmp; | PNGファイル(*.png;)|*.png;";
-        //タイトルを設定する
-        sfd.Title = "保存先のファイルを選択してください";
-
-        //ダイアログを表示する
-        if (sfd.ShowDialog() == DialogResult.OK)
+        //ファイルに保存
+        else if (state == "Save")
         {
-          // The extension is compared in lower case, so ".JPG" saves as ".jpg" does; any other
-          // extension matches no branch and nothing is saved.
-          string exten = Path.GetExtension(sfd.FileName).ToLowerInvariant();
-          //jpgで保存する
-          if (exten == ".jpg")
+          // The file name is the time to the millisecond, for example 20240102030405678.jpg, so saves
+          // a millisecond or more apart each get their own file.
+          string nowData = DateTime.Now.ToString("yyyyMMddHHmmssfff");
+          //フォルダが存在しなかったら作る
+          if (Directory.Exists("スクリーンショット") == false)
           {
-            myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Directory.CreateDirectory("スクリーンショット");
           }
-          //pngで保存する
-          else if (exten == ".png")
+          //保存先のパスを作る
+          string argSaveFilePath = Path.Combine("スクリーンショット", nowData + ".jpg");
+          //画像を保存する
+          myBitmap.Save(argSaveFilePath, System.Drawing.Imaging.ImageFormat.Jpeg);
+        }
+        else if (state == "SaveName")
+        {
+          //名前をつけて保存ダイアログのインスタンスを生成
+          SaveFileDialog sfd = new SaveFileDialog();
+
+          //はじめのファイル名を指定しておく
+          sfd.FileName = "新しいファイル.jpg";
+          //はじめに表示されるフォルダを指定する
+          sfd.InitialDirectory = @"C:\";
+          //[ファイルの種類]ボックスに表示する選択肢を指定する
+          sfd.Filter = "JPGファイル(*.jpg;)|*.jpg; | GIFファイル(*.gif;)|*.gif; | BMPファイル(*.bmp;)|*.bmp; | PNGファイル(*.png;)|*.png;";
+          //タイトルを設定する
+          sfd.Title = "保存先のファイルを選択してください";
+
+          //ダイアログを表示する
+          if (sfd.ShowDialog() == DialogResult.OK)
           {
-            myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
-          }
-          //bmpで保存する
-          else if (exten == ".bmp")
-          {
-            myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
-          }
-          //gifで保存する
-          else if (exten == ".gif")
-          {
-            myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
+            // The extension is compared in lower case, so ".JPG" saves as ".jpg" does; any other
+            // extension matches no branch and nothing is saved.
+            string exten = Path.GetExtension(sfd.FileName).ToLowerInvariant();
+            //jpgで保存する
+            if (exten == ".jpg")
+            {
+              myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            //pngで保存する
+            else if (exten == ".png")
+            {
+              myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            //bmpで保存する
+            else if (exten == ".bmp")
+            {
+              myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+            }
+            //gifで保存する
+            else if (exten == ".gif")
+            {
+              myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
+            }
           }
         }
       }
-
-      //選択枠を表示する
-      this.Opacity = 100;
+      finally
+      {
+        //選択枠を表示する
+        this.Opacity = 100;
+      }
     }
 
     private void 手前に表示ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -141,5 +141,13 @@ namespace SCS
       AssertImage(SaveAs("upper.JPG"), ImageFormat.Jpeg);
       Assert.False(File.Exists(SaveAs("shot.txt")));
     }
+
+    [Fact]
+    public void FailedSaveShowsTheFrameAgain()
+    {
+      // /proc は root でも書き込めないフォルダ
+      Assert.ThrowsAny<Exception>(() => SaveAs("/proc/shot.png"));
+      Assert.Equal(1, form.Opacity);
+    }
   }
 }
