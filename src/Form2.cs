@@ -65,6 +65,7 @@ namespace SCS
         // inside the frame is copied. The bitmap is the same size as the box.
         myGraphics.CopyFromScreen(
           new Point(TransparencyBox.PointToScreen(sorcePoint).X, TransparencyBox.PointToScreen(sorcePoint).Y), new Point(0, 0), myBitmap.Size);
+        myGraphics.Dispose();
         //クリップボードに保存
         if (state == "Clipboard")
         {
@@ -127,10 +128,17 @@ namespace SCS
               myBitmap.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Gif);
             }
           }
+          sfd.Dispose();
         }
       }
       finally
       {
+        // The clipboard may read the bitmap later, when it is asked for it, so only a bitmap that
+        // did not go to the clipboard is released here.
+        if (state != "Clipboard")
+        {
+          myBitmap.Dispose();
+        }
         //選択枠を表示する
         this.Opacity = 100;
       }
