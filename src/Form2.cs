@@ -64,7 +64,7 @@ namespace SCS
         // The source origin is the box's top-left corner in screen coordinates, so only the area
         // inside the frame is copied. The bitmap is the same size as the box.
         myGraphics.CopyFromScreen(
-          new Point(TransparencyBox.PointToScreen(sorcePoint).X, TransparencyBox.PointToScreen(sorcePoint).Y), new Point(0, 0), myBitmap.Size);
+          TransparencyBox.PointToScreen(sorcePoint), new Point(0, 0), myBitmap.Size);
         myGraphics.Dispose();
         //クリップボードに保存
         if (state == "Clipboard")
